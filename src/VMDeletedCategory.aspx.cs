@@ -22,6 +22,9 @@ public partial class View_Page_VM_VMDeletedCategory : System.Web.UI.Page
             return this.Context.ApplicationInstance;
         }
     }
+    protected RadGrid DeletedVMGrid;
+    private VMCategoryController cateController = new VMCategoryController();
+    private System.Collections.Generic.List<VMCategory> DeletedCollection;
   
     
     /// <summary>

@@ -1,0 +1,10 @@
+namespace WMS.BO
+{
+    /// <summary>
+    /// A VM category.
+    /// </summary>
+    public class VMCategory
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+// Stand-in for FriendlyUrls: the page imports its namespaces only.
+namespace Microsoft.AspNet.FriendlyUrls.Resolvers
+{
+}
